@@ -78,12 +78,12 @@ namespace Atlassian.Utilities.File
                 if (index == -1)
                 {
                     // no directories, the path is a file
-                    return String.Empty;
+                    return string.Empty;
                 }
                 else if (index == 0)
                 {
                     // only a leading path separator
-                    return String.Empty;
+                    return string.Empty;
                 }
                 else
                 {
